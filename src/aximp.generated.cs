@@ -74,3 +74,67 @@ namespace AxMSHelpControls {
     ///</summary>
     public delegate void IHxTreeViewEvents_NodeRightClickEventHandler(object sender, IHxTreeViewEvents_NodeRightClickEvent e);
 }
+
+namespace AxMSHelpControls {
+    
+    
+    public class AxHxIndexCtrl : System.Windows.Forms.AxHost {
+        
+        private AxHxIndexCtrlEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        public AxHxIndexCtrl() : 
+                base("314111c6-a502-11d2-bbca-00c04f8ec294") {
+        }
+        
+        public event IHxIndexViewEvents_ItemSelectEventHandler OnItemSelect;
+        
+        public event IHxIndexViewEvents_ItemClickEventHandler OnItemClick;
+        
+        protected override void CreateSink() {
+            this.eventMulticaster = new AxHxIndexCtrlEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(MSHelpControls.IHxIndexViewEvents));
+        }
+        
+        protected override void DetachSink() {
+            this.cookie.Disconnect();
+        }
+        
+        internal void RaiseOnItemSelect(object sender, IHxIndexViewEvents_ItemSelectEvent e) {
+            if ((this.OnItemSelect != null)) {
+                this.OnItemSelect(sender, e);
+            }
+        }
+        
+        internal void RaiseOnItemClick(object sender, IHxIndexViewEvents_ItemClickEvent e) {
+            if ((this.OnItemClick != null)) {
+                this.OnItemClick(sender, e);
+            }
+        }
+    }
+    
+    public class IHxIndexViewEvents_ItemSelectEvent {
+        
+        public int iItem;
+        
+        public IHxIndexViewEvents_ItemSelectEvent(int iItem) {
+            this.iItem = iItem;
+        }
+    }
+    
+    public class IHxIndexViewEvents_ItemClickEvent {
+        
+        public int iItem;
+        
+        public IHxIndexViewEvents_ItemClickEvent(int iItem) {
+            this.iItem = iItem;
+        }
+    }
+    
+    public class IHxTreeViewEvents_NodeClickEvent {
+    }
+    
+    public class IHxTreeViewEvents_NodeRightClickEvent {
+    }
+}
