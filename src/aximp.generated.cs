@@ -80,8 +80,6 @@ namespace AxMSHelpControls {
     
     public class AxHxIndexCtrl : System.Windows.Forms.AxHost {
         
-        private AxHxIndexCtrlEventMulticaster eventMulticaster;
-        
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
         public AxHxIndexCtrl() : 
@@ -93,8 +91,7 @@ namespace AxMSHelpControls {
         public event IHxIndexViewEvents_ItemClickEventHandler OnItemClick;
         
         protected override void CreateSink() {
-            this.eventMulticaster = new AxHxIndexCtrlEventMulticaster(this);
-            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(MSHelpControls.IHxIndexViewEvents));
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), new AxHxIndexCtrlEventMulticaster(this), typeof(MSHelpControls.IHxIndexViewEvents));
         }
         
         protected override void DetachSink() {
