@@ -1,3 +1,4 @@
+using System.Collections;
 using AxMSHelpControls;
 using Xunit;
 
@@ -5,17 +6,13 @@ public class IndexEventTests {
     [Fact]
     public void IndexEventsReachHandlersWithItemAndControl() {
         AxHxIndexCtrl control = new AxHxIndexCtrl();
-        object selectSender = null, clickSender = null;
-        int selected = 0, clicked = 0;
-        control.OnItemSelect += (s, e) => { selectSender = s; selected = e.iItem; };
-        control.OnItemClick += (s, e) => { clickSender = s; clicked = e.iItem; };
+        ArrayList seen = new ArrayList();
+        control.OnItemSelect += (s, e) => seen.AddRange(new object[] { "select", s, e.iItem });
+        control.OnItemClick += (s, e) => seen.AddRange(new object[] { "click", s, e.iItem });
         AxHxIndexCtrlEventMulticaster sink = new AxHxIndexCtrlEventMulticaster(control);
         sink.ItemSelect(3);
         sink.ItemClick(7);
-        Assert.Same(control, selectSender);
-        Assert.Equal(3, selected);
-        Assert.Same(control, clickSender);
-        Assert.Equal(7, clicked);
+        Assert.Equal(new object[] { "select", control, 3, "click", control, 7 }, seen.ToArray());
     }
 
     [Fact]
