@@ -3,6 +3,9 @@ using AxMSHelpControls;
 using Xunit;
 
 public class IndexEventTests {
+    // Runs xunit without its exit watchdog, which may crash Mono as Main returns.
+    static int Main(string[] args) => new Xunit.Runner.InProc.SystemConsole.ConsoleRunner(args).EntryPoint().Result;
+
     [Fact]
     public void IndexEventsReachHandlersWithItemAndControl() {
         AxHxIndexCtrl control = new AxHxIndexCtrl();
