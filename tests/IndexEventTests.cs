@@ -3,7 +3,7 @@ using AxMSHelpControls;
 using Xunit;
 
 public class IndexEventTests {
-    // Runs xunit without its exit watchdog, which may crash Mono as Main returns.
+    // Skips xunit's exit watchdog, which may crash Mono.
     static int Main(string[] args) => new Xunit.Runner.InProc.SystemConsole.ConsoleRunner(args).EntryPoint().Result;
 
     [Fact]
